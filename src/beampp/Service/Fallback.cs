@@ -1,0 +1,6 @@
+namespace Common {
+ internal class Fallback {
+    public Fallback () {
+    }
+ }
+}

@@ -1,0 +1,30 @@
+using Common;
+namespace Service {
+ /// <summary>
+ /// 封装的AT通讯
+ /// </summary>
+ internal partial class ResponseStatus {
+    private bool useDelay;
+    private int pendingCount;
+    private string[] successLines;
+    private string[] failureLines;
+    private bool writeBackTerminator;
+    private PollTimer pollTimer;
+
+    /// <summary>
+    /// 封装的AT通讯
+    /// </summary>
+    internal ResponseStatus() {
+     this.successLines=null;
+     this.failureLines=null;
+     this.pendingCount=0;
+     
+     string[] terminators = new string[] { "OK", "ERROR" };
+     this.SetResponseTerminators(terminators);//初始化回应标记　　OK　或　error
+     this.SetTimeout(15000);
+     this.useDelay=true;//设置初始值为启用延时方法
+     this.writeBackTerminator=true;//设置初始值为回写结束点
+    }
+
+ }
+}
