@@ -40,5 +40,9 @@ namespace Infrastructure
         private System.DateTime timestamp;
         private Messaging.TransferMode mode;
         private string title;
+        private void ail(string value) { title = value; }
+        private void ail(Messaging.TransferMode value) { mode = value; }
+        private void ail(System.DateTime value) { timestamp = value; }
+        private void ail(Common.DeviceProfile value) { deviceProfile = value; }
     }
 }

@@ -1,3 +1,4 @@
+using Infrastructure;
 namespace Messaging
 {
     class ConnectionBinding

@@ -10,6 +10,8 @@ namespace Service {
     private string[] failureLines;
     private bool writeBackTerminator;
     private PollTimer pollTimer;
+    private string[] responseTerminators;
+    private int timeout;
 
     /// <summary>
     /// 封装的AT通讯
@@ -24,6 +26,14 @@ namespace Service {
      this.SetTimeout(15000);
      this.useDelay=true;//设置初始值为启用延时方法
      this.writeBackTerminator=true;//设置初始值为回写结束点
+    }
+
+    private void SetResponseTerminators(string[] terminators) {
+     this.responseTerminators=terminators;
+    }
+
+    private void SetTimeout(int milliseconds) {
+     this.timeout=milliseconds;
     }
 
  }

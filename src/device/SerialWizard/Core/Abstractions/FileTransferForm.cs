@@ -74,6 +74,23 @@ namespace Abstractions
 			base.Dispose( disposing );
 		}
 
+		private void updateProcess(string path)
+		{
+			ContextName = path;
+			System.IO.DirectoryInfo folder = new System.IO.DirectoryInfo(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
+			lvContext.BeginUpdate();
+			lvContext.Items.Clear();
+			foreach (System.IO.DirectoryInfo directory in folder.GetDirectories())
+			{
+				lvContext.Items.Add(new ListViewItem(new string[] { directory.Name, directory.LastWriteTime.ToString() }));
+			}
+			foreach (System.IO.FileInfo file in folder.GetFiles())
+			{
+				lvContext.Items.Add(new ListViewItem(new string[] { file.Name, file.LastWriteTime.ToString(), file.Length.ToString() }));
+			}
+			lvContext.EndUpdate();
+		}
+
 
 		#region Delegates
 		private delegate void RefreshHandler();

@@ -31,6 +31,20 @@ namespace Contracts
 			}
 		}
 
+		private void ReadTable(System.IO.Stream stream, int range)
+		{
+			System.IO.StreamReader reader = new System.IO.StreamReader(stream);
+			for (int index = 0; index < range; index++)
+			{
+				string line = reader.ReadLine();
+				if (line == null)
+				{
+					throw new System.IO.EndOfStreamException();
+				}
+				table[line] = index;
+			}
+		}
+
 	}
 
 }

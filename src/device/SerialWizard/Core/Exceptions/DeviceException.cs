@@ -33,5 +33,9 @@ namespace Exceptions
 		#region Fields
 		private Contracts.DeviceInfo device;
 		#endregion
+		private void SetDevice(Contracts.DeviceInfo device)
+		{
+			this.device = device;
+		}
 	}
 }

@@ -1,0 +1,7 @@
+namespace Infrastructure
+{
+	public class DataSource
+	{
+		public static readonly DataSource Modem = new DataSource();
+	}
+}

@@ -1,0 +1,7 @@
+namespace Messaging
+{
+	public enum TransferMode
+	{
+		ODIN
+	}
+}

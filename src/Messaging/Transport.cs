@@ -1,0 +1,6 @@
+namespace Messaging
+{
+	public class Transport
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Contracts
+{
+	public class FaultDetail
+	{
+	}
+}

@@ -1,0 +1,8 @@
+namespace Contracts
+{
+	public enum ModemErrorCode
+	{
+		None,
+		Unknown
+	}
+}

@@ -1,0 +1,51 @@
+namespace Common
+{
+    partial class ConfigForm
+    {
+        private void InitializeComponent()
+        {
+            this.MainMenu = new System.Windows.Forms.MainMenu();
+            this.miOk = new System.Windows.Forms.MenuItem();
+            this.miCancel = new System.Windows.Forms.MenuItem();
+            this.lblMessage = new System.Windows.Forms.Label();
+            this.txtMessage = new System.Windows.Forms.TextBox();
+            this.SuspendLayout();
+            // 
+            // MainMenu
+            // 
+            this.MainMenu.MenuItems.Add(this.miOk);
+            this.MainMenu.MenuItems.Add(this.miCancel);
+            // 
+            // miOk
+            // 
+            this.miOk.Text = "OK";
+            // 
+            // miCancel
+            // 
+            this.miCancel.Text = "Cancel";
+            // 
+            // lblMessage
+            // 
+            this.lblMessage.Location = new System.Drawing.Point(8, 8);
+            this.lblMessage.Name = "lblMessage";
+            this.lblMessage.Size = new System.Drawing.Size(224, 20);
+            this.lblMessage.Text = "Address:";
+            // 
+            // txtMessage
+            // 
+            this.txtMessage.Location = new System.Drawing.Point(8, 32);
+            this.txtMessage.Name = "txtMessage";
+            this.txtMessage.Size = new System.Drawing.Size(224, 21);
+            // 
+            // ConfigForm
+            // 
+            this.ClientSize = new System.Drawing.Size(240, 268);
+            this.Controls.Add(this.txtMessage);
+            this.Controls.Add(this.lblMessage);
+            this.Menu = this.MainMenu;
+            this.Name = "ConfigForm";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}
