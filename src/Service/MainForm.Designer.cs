@@ -24,6 +24,7 @@ namespace Service
             // menuItem1
             // 
             this.menuItem1.Text = "Browse";
+            this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
             // 
             // menuItem2
             // 
@@ -34,10 +35,12 @@ namespace Service
             // menuItem3
             // 
             this.menuItem3.Text = "Address";
+            this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
             // 
             // ExitMenuItem
             // 
             this.ExitMenuItem.Text = "Exit";
+            this.ExitMenuItem.Click += new System.EventHandler(this.ExitMenuItem_Click);
             // 
             // PathTextBox
             // 

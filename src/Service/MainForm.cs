@@ -28,6 +28,29 @@ namespace Service
             ApplicationDirectory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName) + @"\";
             appController = controller;
         }
+        private void ExitMenuItem_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
+        private void menuItem1_Click(object sender, System.EventArgs e)
+        {
+            using (Abstractions.FileTransferForm form = new Abstractions.FileTransferForm(appController))
+            {
+                form.ShowDialog();
+            }
+        }
+        private void menuItem3_Click(object sender, System.EventArgs e)
+        {
+            using (Common.ConfigForm form = new Common.ConfigForm())
+            {
+                form.Title = RemoteAddress;
+                if (form.ShowDialog() == DialogResult.OK)
+                {
+                    RemoteAddress = form.Title;
+                    statusLabel.Text = RemoteAddress;
+                }
+            }
+        }
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

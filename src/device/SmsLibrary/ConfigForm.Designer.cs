@@ -19,10 +19,12 @@ namespace Common
             // miOk
             // 
             this.miOk.Text = "OK";
+            this.miOk.Click += new System.EventHandler(this.miOk_Click);
             // 
             // miCancel
             // 
             this.miCancel.Text = "Cancel";
+            this.miCancel.Click += new System.EventHandler(this.miCancel_Click);
             // 
             // lblMessage
             // 
@@ -44,6 +46,7 @@ namespace Common
             this.Controls.Add(this.lblMessage);
             this.Menu = this.MainMenu;
             this.Name = "ConfigForm";
+            this.Load += new System.EventHandler(this.ConfigForm_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -50,5 +50,25 @@ namespace Common
 
 		#endregion Methods 
 
+		#region Event Handlers (3) 
+
+        private void ConfigForm_Load(object sender, System.EventArgs e)
+        {
+            txtMessage.Text = Title;
+        }
+
+        private void miOk_Click(object sender, System.EventArgs e)
+        {
+            Title = txtMessage.Text;
+            DialogResult = DialogResult.OK;
+        }
+
+        private void miCancel_Click(object sender, System.EventArgs e)
+        {
+            DialogResult = DialogResult.Cancel;
+        }
+
+		#endregion Event Handlers 
+
     }
 }
