@@ -83,8 +83,10 @@ public class JobTests
 	}
 
 	[Fact]
-	public void MessageFaultRefusesNullMessage()
+	public void ErrorsKeepInnerCauseAndRefuseNullMessage()
 	{
+		var cause = new IOException("port closed");
+		Assert.Same(cause, new Errors.ModemException(Contracts.ModemErrorCode.Unknown, "send failed", cause).InnerException);
 		Assert.Throws<ArgumentNullException>(() => new Errors.MessageFault((string)null));
 	}
 

@@ -18,7 +18,7 @@ namespace Errors
 		/// <summary>
 		/// Modem exception constructor
 		/// </summary>
-		public ModemException(Contracts.ModemErrorCode code, string message, System.Exception inner) : base(message)
+		public ModemException(Contracts.ModemErrorCode code, string message, System.Exception inner) : base(message, inner)
 		{
 			errorCode=Contracts.ModemErrorCode.Unknown;
 			originalException=null;
