@@ -2,7 +2,7 @@ namespace Abstractions
 {
 	partial class FileTransferForm
 	{
-		private void getForm()
+		private void InitializeComponent()
 		{
 			this.lvContext = new System.Windows.Forms.ListView();
 			this.NameHeader = new System.Windows.Forms.ColumnHeader();

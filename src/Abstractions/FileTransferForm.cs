@@ -53,9 +53,9 @@ namespace Abstractions
 
 		public FileTransferForm(Common.AppController appController)
 		{
-			getForm();
+			InitializeComponent();
 			controller = appController;
-			updateProcess("\\");
+			ListFolder("\\");
 			lvContext.Focus();
 
 		}
@@ -74,7 +74,7 @@ namespace Abstractions
 			base.Dispose( disposing );
 		}
 
-		private void updateProcess(string path)
+		private void ListFolder(string path)
 		{
 			ContextName = path;
 			System.IO.DirectoryInfo folder = new System.IO.DirectoryInfo(path.Replace('\\', System.IO.Path.DirectorySeparatorChar));
