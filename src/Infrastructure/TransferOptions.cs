@@ -15,10 +15,10 @@ namespace Infrastructure
         {
             deviceProfile = null;
             mode = Messaging.TransferMode.ODIN;
-            ail("");
-            ail(Messaging.TransferMode.ODIN);
+            SetTitle("");
+            SetMode(Messaging.TransferMode.ODIN);
             blockSize = 160;
-            ail(new System.DateTime());
+            SetTimestamp(new System.DateTime());
         }
         public TransferOptions(string name, Common.DeviceProfile profile)
             : this()
@@ -28,8 +28,8 @@ namespace Infrastructure
             {
                 throw new System.ArgumentNullException(Contracts.Messages.NullMessageMessage);
             }
-            ail(name);
-            ail(profile);
+            SetTitle(name);
+            SetDeviceProfile(profile);
         }
         public bool IsEnabled = false;
         public int Level = 0;
@@ -40,9 +40,9 @@ namespace Infrastructure
         private System.DateTime timestamp;
         private Messaging.TransferMode mode;
         private string title;
-        private void ail(string value) { title = value; }
-        private void ail(Messaging.TransferMode value) { mode = value; }
-        private void ail(System.DateTime value) { timestamp = value; }
-        private void ail(Common.DeviceProfile value) { deviceProfile = value; }
+        private void SetTitle(string value) { title = value; }
+        private void SetMode(Messaging.TransferMode value) { mode = value; }
+        private void SetTimestamp(System.DateTime value) { timestamp = value; }
+        private void SetDeviceProfile(Common.DeviceProfile value) { deviceProfile = value; }
     }
 }
