@@ -5,9 +5,9 @@ namespace Service
         private void InitializeComponent()
         {
             this.mainMenu = new System.Windows.Forms.MainMenu();
-            this.menuItem1 = new System.Windows.Forms.MenuItem();
+            this.BrowseMenuItem = new System.Windows.Forms.MenuItem();
             this.menuItem2 = new System.Windows.Forms.MenuItem();
-            this.menuItem3 = new System.Windows.Forms.MenuItem();
+            this.AddressMenuItem = new System.Windows.Forms.MenuItem();
             this.ExitMenuItem = new System.Windows.Forms.MenuItem();
             this.PathTextBox = new System.Windows.Forms.TextBox();
             this.panel = new System.Windows.Forms.Panel();
@@ -18,24 +18,24 @@ namespace Service
             // 
             // mainMenu
             // 
-            this.mainMenu.MenuItems.Add(this.menuItem1);
+            this.mainMenu.MenuItems.Add(this.BrowseMenuItem);
             this.mainMenu.MenuItems.Add(this.menuItem2);
             // 
-            // menuItem1
+            // BrowseMenuItem
             // 
-            this.menuItem1.Text = "Browse";
-            this.menuItem1.Click += new System.EventHandler(this.menuItem1_Click);
+            this.BrowseMenuItem.Text = "Browse";
+            this.BrowseMenuItem.Click += new System.EventHandler(this.BrowseMenuItem_Click);
             // 
             // menuItem2
             // 
-            this.menuItem2.MenuItems.Add(this.menuItem3);
+            this.menuItem2.MenuItems.Add(this.AddressMenuItem);
             this.menuItem2.MenuItems.Add(this.ExitMenuItem);
             this.menuItem2.Text = "Menu";
             // 
-            // menuItem3
+            // AddressMenuItem
             // 
-            this.menuItem3.Text = "Address";
-            this.menuItem3.Click += new System.EventHandler(this.menuItem3_Click);
+            this.AddressMenuItem.Text = "Address";
+            this.AddressMenuItem.Click += new System.EventHandler(this.AddressMenuItem_Click);
             // 
             // ExitMenuItem
             // 

@@ -6,9 +6,9 @@ namespace Service
     public partial class MainForm : System.Windows.Forms.Form
     {
         private System.Windows.Forms.MainMenu mainMenu;
-        private System.Windows.Forms.MenuItem menuItem1;
+        private System.Windows.Forms.MenuItem BrowseMenuItem;
         private System.Windows.Forms.MenuItem menuItem2;
-        private System.Windows.Forms.MenuItem menuItem3;
+        private System.Windows.Forms.MenuItem AddressMenuItem;
         public System.Windows.Forms.MenuItem ExitMenuItem;
         private System.Windows.Forms.Panel panel;
         private System.Windows.Forms.Label statusLabel;
@@ -32,14 +32,14 @@ namespace Service
         {
             Close();
         }
-        private void menuItem1_Click(object sender, System.EventArgs e)
+        private void BrowseMenuItem_Click(object sender, System.EventArgs e)
         {
             using (Abstractions.FileTransferForm form = new Abstractions.FileTransferForm(appController))
             {
                 form.ShowDialog();
             }
         }
-        private void menuItem3_Click(object sender, System.EventArgs e)
+        private void AddressMenuItem_Click(object sender, System.EventArgs e)
         {
             using (Common.ConfigForm form = new Common.ConfigForm())
             {
