@@ -87,7 +87,7 @@ public class JobTests
 	{
 		var cause = new IOException("port closed");
 		Assert.Same(cause, new Errors.ModemException(Contracts.ModemErrorCode.Unknown, "send failed", cause).InnerException);
-		Assert.Throws<ArgumentNullException>(() => new Errors.MessageFault((string)null));
+		Assert.Throws<ArgumentNullException>(() => new Errors.MessageFault(null));
 	}
 
 	[Fact]

@@ -21,8 +21,7 @@ namespace Service {
      this.failureLines=null;
      this.pendingCount=0;
      
-     string[] terminators = new string[] { "OK", "ERROR" };
-     this.SetResponseTerminators(terminators);//初始化回应标记　　OK　或　error
+     this.SetResponseTerminators(new string[] { "OK", "ERROR" });//初始化回应标记　　OK　或　error
      this.SetTimeout(15000);
      this.useDelay=true;//设置初始值为启用延时方法
      this.writeBackTerminator=true;//设置初始值为回写结束点
